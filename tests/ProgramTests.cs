@@ -6,11 +6,10 @@ using Xunit;
 
 namespace Update.Tests
 {
-    // Une seule classe : xunit n'y lance pas deux fenêtres à la fois.
     public class ProgramTests
     {
-        // Lance Update.exe par son point d'entrée ; la fenêtre ouverte est passée à agir au premier Idle, puis fermée.
-        static FrmMajAutomatique Demarrer(string[] args, Action<FrmMajAutomatique> agir = null)
+        // Au premier Idle, fin reçoit la fenêtre ouverte et la ferme.
+        static FrmMajAutomatique Demarrer(string arg, Action<Form> fin)
         {
             FrmMajAutomatique frm = null;
             EventHandler idle = null;
@@ -18,11 +17,10 @@ namespace Update.Tests
             {
                 Application.Idle -= idle;
                 frm = (FrmMajAutomatique)Application.OpenForms[0];
-                agir?.Invoke(frm);
-                if (!frm.IsDisposed) frm.Close();
+                fin(frm);
             };
             Application.Idle += idle;
-            typeof(FrmMajAutomatique).Assembly.EntryPoint.Invoke(null, new object[] { args });
+            typeof(FrmMajAutomatique).Assembly.EntryPoint.Invoke(null, new object[] { new[] { arg } });
             return frm;
         }
 
@@ -33,7 +31,7 @@ namespace Update.Tests
             File.Copy("/bin/sleep", exe, true);
             Process paie = Process.Start(exe, "60");
 
-            FrmMajAutomatique frm = Demarrer(new[] { "2" });
+            FrmMajAutomatique frm = Demarrer("2", f => f.Close());
 
             Assert.True(paie.WaitForExit(5000));
             Assert.True(frm.checkPaie.Checked);
@@ -44,10 +42,27 @@ namespace Update.Tests
         [Fact]
         public void ArgumentSansModule_RienNeChange()
         {
-            FrmMajAutomatique frm = Demarrer(new[] { "4" });
+            FrmMajAutomatique frm = Demarrer("4", f => f.Close());
 
             Assert.False(frm.checkCompta.Checked || frm.checkPaie.Checked || frm.checkGestion.Checked);
             Assert.True(frm.checkCompta.Enabled && frm.checkPaie.Enabled && frm.checkGestion.Enabled);
+        }
+
+        [Fact]
+        public void MettreAJour_CopieLesSeulsModulesCoches()
+        {
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            foreach (string f in new[] { "Maj/Cg/Etats/Bilan.rpt", "Maj/Cg/CgLogin.exe", "Maj/Gc/GcDotNet.exe", "Cg/CgLogin.exe" })
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(f));
+                File.WriteAllText(f, f);
+            }
+
+            Demarrer("1", f => f.AcceptButton.PerformClick());
+
+            Assert.Equal("Maj/Cg/CgLogin.exe", File.ReadAllText("Cg/CgLogin.exe"));
+            Assert.True(File.Exists("Cg/Etats/Bilan.rpt"));
+            Assert.False(Directory.Exists("Gc"));
         }
     }
 }

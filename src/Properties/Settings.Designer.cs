@@ -12,5 +12,23 @@ namespace Update.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Maj")]
+        public string DossierMaj {
+            get {
+                return ((string)(this["DossierMaj"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(".")]
+        public string DossierInstallation {
+            get {
+                return ((string)(this["DossierInstallation"]));
+            }
+        }
     }
 }
