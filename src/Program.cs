@@ -60,8 +60,7 @@ namespace Update
                 }
             }
             Application.EnableVisualStyles();
-            // Runs only after the processes are gone, so the update window never races the old
-            // executables.
+            // Runs only after the kills; a process that exited or denied access was skipped.
             Application.Run(frm);
         }
 
@@ -103,12 +102,12 @@ namespace Update
             // Kill is forced, with no chance for the program to save or close cleanly.
             foreach (var item in runningProcesses1)
             {
-                item.Kill();
+                try { item.Kill(); } catch (Exception) { }
             }
 
             foreach (var item in runningProcesses2)
             {
-                item.Kill();
+                try { item.Kill(); } catch (Exception) { }
             }
         }
     }
