@@ -13,6 +13,7 @@ namespace Update
         [STAThread]
         static void Main(string[] args)
         {
+            Application.EnableVisualStyles();
             // The form is created first so its checkboxes can be set from the arguments before it
             // is shown; with no arguments nothing is preselected, locked or killed.
             FrmMajAutomatique frm = new FrmMajAutomatique();
@@ -59,7 +60,6 @@ namespace Update
 
                 }
             }
-            Application.EnableVisualStyles();
             // Runs only after the kills; a process that exited or denied access was skipped.
             Application.Run(frm);
         }
